@@ -1,0 +1,7 @@
+using UnityEngine;
+public class Sphere : MonoBehaviour
+{
+	public bool pressiPhonePassButton;
+	public bool pressiPhoneShootButton;
+	public bool pressiPhoneShootButtonEnded;
+}
