@@ -5,7 +5,7 @@ public class Pass_Script : MonoBehaviour
 	
 	void Update()
 	{
-	// The last touch sets the flag; with no touches the previous value stays.
+	// Any hit sets the flag; with no touches the previous value stays.
 	for(int i=0;i<Input.touchCount;i++)
 	{
      Touch touch = Input.touches[i];
@@ -14,7 +14,7 @@ public class Pass_Script : MonoBehaviour
 			sphere.GetComponent<Sphere>().pressiPhonePassButton = true;
 			GameController.SharedController().PlayKickPassSound();
 		}
-		else
+		else if(i==0)
 		{
 			sphere.GetComponent<Sphere>().pressiPhonePassButton = false;
 		}

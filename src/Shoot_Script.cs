@@ -5,7 +5,7 @@ public class Shoot_Script : MonoBehaviour
 	
 	void Update()
 	{
-	// The last touch sets both flags; with no touches both keep their previous values.
+	// Any hit sets its flag; with no touches both keep their previous values.
 	for(int i=0;i<Input.touchCount;i++)
 	{
      Touch touch = Input.touches[i];
@@ -15,7 +15,7 @@ public class Shoot_Script : MonoBehaviour
 		{
 			sphere.GetComponent<Sphere>().pressiPhoneShootButton = true;
 		}
-		else
+		else if(i==0)
 		{
 			sphere.GetComponent<Sphere>().pressiPhoneShootButton = false;
 		}
@@ -26,7 +26,7 @@ public class Shoot_Script : MonoBehaviour
 			sphere.GetComponent<Sphere>().pressiPhoneShootButtonEnded = true;
 			GameController.SharedController().PlayKickPassSound();
 		}
-		else
+		else if(i==0)
 		{
 			sphere.GetComponent<Sphere>().pressiPhoneShootButtonEnded = false;
 		}	

@@ -11,8 +11,8 @@ public static class Input
 }
 public class MonoBehaviour
 {
-	public GUITexture guiTexture { get; set; }
-	public AudioSource audio { get; set; }
+	public GUITexture guiTexture;
+	public AudioSource audio;
 	public void SendMessage(string name) => GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 }
 public record GUITexture(RectangleF pixelInset)
